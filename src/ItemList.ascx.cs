@@ -31,7 +31,7 @@ public partial class Controls_ItemList : System.Web.UI.UserControl
             {
                 // A non-numeric or overflowing id throws here and the visitor is sent to the
                 // not-found page instead of seeing an empty list.
-                shopId = int.Parse(Request.QueryString["id"].ToString());
+                shopId = int.Parse(Request.QueryString["id"]);
             }
             catch
             {
