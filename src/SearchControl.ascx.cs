@@ -12,7 +12,7 @@ public partial class Controls_SearchControl : System.Web.UI.UserControl
     {
 
     }
-    protected void Unnamed_Click(object sender, ImageClickEventArgs e)
+    protected void ImgBtnSearch_Click(object sender, ImageClickEventArgs e)
     {
         // Blank or whitespace-only input does nothing, so no empty search is opened.
         if (KeyWords.Text.Trim() == "")
